@@ -1,6 +1,7 @@
 using System.IO;
 using System.Reflection;
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 
@@ -8,6 +9,8 @@ namespace Meltavan.Marshal {
     [BepInPlugin(PluginInfo.PLUGIN_GUID, PluginInfo.PLUGIN_NAME, PluginInfo.PLUGIN_VERSION)]
     [BepInDependency(OtherLoaderPlugin.MyPluginInfo.PLUGIN_GUID)]
     public partial class MarshalPlugin : BaseUnityPlugin {
+        internal new static ManualLogSource Logger;
+
         /// <summary>
         /// Resolved once from this assembly's location.
         /// </summary>
@@ -20,7 +23,7 @@ namespace Meltavan.Marshal {
 
         private void LoadAssets() {
             // Applies every Harmony patch class in this assembly.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Meltavan.Marshal");
+            new Harmony("Meltavan.Marshal").PatchAll(Assembly.GetExecutingAssembly());
             // Registered from the plugin's own folder, so the "marshal" content is found beside
             // this assembly; the empty arguments leave those loading stages without content.
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Meltavan.Marshal", "", "", "marshal", "");
